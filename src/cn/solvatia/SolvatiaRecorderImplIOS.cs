@@ -6,7 +6,7 @@ namespace cn.solvatia
     {
         private static string mGameObj;
 
-        public static void Init(string gameObject)
+        public new static void Init(string gameObject)
         {
             SolvatiaRecorderImpl.Init(gameObject);
             // Kept here so Start and Stop can report without the base class.
